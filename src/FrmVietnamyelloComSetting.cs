@@ -1,0 +1,177 @@
+using System;
+using System.Collections.Generic;
+using Sunny.UI;
+using static Module1;
+
+namespace Obsalin
+{
+public partial class FrmVietnamyelloComSetting : UIEditForm
+{
+    private AppSession Session;
+    private bool SdhInit = false;
+    private System.ComponentModel.IContainer components = null;
+    private UITabControl Tab1;
+    private System.Windows.Forms.TabPage TabOptions;
+    private System.Windows.Forms.TabPage TabFilters;
+    private UITextBox FilterUrls;
+    private UILabel LblFilterUrls;
+    private UILabel LblSecond1;
+    private UITextBox IntervalListMin;
+    private UILabel LblIntervalList;
+    private UILabel uiLabel11;
+    private UITextBox IntervalListMax;
+    private UILabel uiLabel7;
+    private UITextBox IntervalNextPageMax;
+    private UILabel LblSecond2;
+    private UITextBox IntervalNextPageMin;
+    private UILabel LblIntervalNextPage;
+    private UILabel uiLabel1;
+    private UITextBox IntervalDetailMax;
+    private UILabel LblSecond3;
+    private UITextBox IntervalDetailMin;
+    private UILabel LblIntervalDetail;
+    private UISymbolButton BtnReset;
+    private UITextBox Password;
+    private UILabel LblPassword;
+    private UITextBox Username;
+    private UILabel LblUsername;
+    private UILabel LblLogin;
+    private UILabel LblInterval;
+    private UILabel LblOptions;
+    private UICheckBox IsSaveOnlyHasPhone;
+    private UILabel FilterPhoneInitialInfo;
+    private UITextBox FilterPhoneInitial;
+    private UILabel LblPhoneFormat;
+    private UILabel LblFilterPhoneInitial;
+    private UIComboBox PhoneFormat;
+
+    public FrmVietnamyelloComSetting(AppSession session)
+    {
+      this.Session = session;
+      this.InitializeComponent();
+      this.TabOptions.BackColor = this.BackColor;
+      this.TabFilters.BackColor = this.BackColor;
+      App.TranslateForms.Add((object) this);
+      this.TranslateForm();
+    }
+
+    private void PhoneFormat_SelectedIndexChanged(object sender, EventArgs e)
+    {
+      this.Session.Config.PhoneFormat = this.PhoneFormat.Text;
+      if (!this.SdhInit)
+        return;
+      this.SetFilterPhoneInitial();
+    }
+
+    private void FrmVietnamyelloComSetting_Load(object sender, EventArgs e)
+    {
+      this.SetCfg(this.Session.Config);
+      this.SdhInit = true;
+      this.SetFilterPhoneInitial();
+    }
+
+    private void BtnReset_Click(object sender, EventArgs e)
+    {
+      AppSettings cfg = new AppSettings();
+      this.SetCfg(cfg);
+    }
+
+    private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
+    {
+      this.Session.Config.IsSaveOnlyHasPhone = this.IsSaveOnlyHasPhone.Checked;
+    }
+
+    private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
+    {
+      if (!this.SdhInit)
+        return;
+      this.SetFilterPhoneInitial();
+    }
+
+    public void SetCfg(AppSettings cfg)
+    {
+      this.Username.Text = cfg.Username;
+      this.Password.Text = "";
+      this.FilterPhoneInitial.Text = cfg.FilterPhoneInitial;
+      this.PhoneFormat.SelectedIndex = this.PhoneFormat.FindStringExact(cfg.PhoneFormat);
+      if (!string.IsNullOrEmpty(cfg.Password))
+        this.Password.Text = cfg.Password.DecryptRSA(Module1.SERT("\u06FE\u06ED\u06ED\u06FF\u06FE", 470153390));
+      this.IsSaveOnlyHasPhone.Checked = cfg.IsSaveOnlyHasPhone;
+      this.IntervalListMin.Text = cfg.IntervalListMin.ToString();
+      this.IntervalListMax.Text = cfg.IntervalListMax.ToString();
+      this.IntervalNextPageMin.Text = cfg.IntervalNextPageMin.ToString();
+      this.IntervalNextPageMax.Text = cfg.IntervalNextPageMax.ToString();
+      this.IntervalDetailMin.Text = cfg.IntervalDetailMin.ToString();
+      this.IntervalDetailMax.Text = cfg.IntervalDetailMax.ToString();
+      this.FilterUrls.Text = cfg.FilterUrls;
+    }
+
+    public void TranslateForm()
+    {
+      CT current = BaseConfig<CT>.Current;
+      this.Text = current.Options;
+      this.TabOptions.Text = current.Options;
+      this.TabFilters.Text = current.Filters;
+      this.LblLogin.Text = current.Login;
+      this.LblUsername.Text = current.Username;
+      this.LblPassword.Text = current.Password;
+      this.LblOptions.Text = current.Options;
+      this.IsSaveOnlyHasPhone.Text = current.IsSaveOnlyHasPhone;
+      this.LblInterval.Text = current.Interval;
+      this.LblIntervalList.Text = current.GetList;
+      this.LblIntervalNextPage.Text = current.NextPage;
+      this.LblIntervalDetail.Text = current.GetDetail;
+      this.LblSecond1.Text = current.Seconds;
+      this.LblSecond2.Text = current.Seconds;
+      this.LblSecond3.Text = current.Seconds;
+      this.LblFilterUrls.Text = current.FilterBlockedUrls;
+      this.BtnReset.Text = current.ResetDefault;
+    }
+
+    public void SetFilterPhoneInitial()
+    {
+      string str1 = Module1.SERT("", 1298808493);
+      string[] strArray1;
+      try
+      {
+        string filterPhoneInitial = this.FilterPhoneInitial.Text;
+        string oldValue = Module1.SERT("Җ", 1684997297);
+        string str3 = "";
+        this.FilterPhoneInitial.Text = filterPhoneInitial.Replace(oldValue, str3);
+        this.Session.Config.FilterPhoneInitial = this.FilterPhoneInitial.Text;
+        if (!string.IsNullOrEmpty(this.PhoneFormat.Text) && !string.IsNullOrEmpty(this.FilterPhoneInitial.Text))
+        {
+          string text = this.PhoneFormat.Text;
+          string str4 = Module1.SERT("們", 1255952441);
+          string str5 = Module1.SERT("\uE9BB", 188672402);
+          string prefix = StringHelper.GetBetween(text, str4, str5);
+          if (!string.IsNullOrEmpty(this.FilterPhoneInitial.Text))
+          {
+            strArray1 = this.FilterPhoneInitial.Text.Split(Module1.SERT("\uDF1C", 504356647), StringSplitOptions.None);
+            List<string> strList = new List<string>();
+            foreach (string str6 in strArray1)
+              strList.Add(prefix + str6 + Module1.SERT("梅梅", 1296460029));
+            str1 = string.Join(Module1.SERT("Ɖƅ", 1978597797), (IEnumerable<string>) strList);
+          }
+        }
+      }
+      catch (Exception ex)
+      {
+        App.Debug(Module1.SERT("tBSaNKSBUwOHIBnINSNFK\u001D\u0007", 1738539047) + ex.Message, Module1.SERT("楿楈楈楕楈", 1316841786));
+      }
+      UILabel initialFilterPhoneInfo = this.FilterPhoneInitialInfo;
+      string str7 = str1;
+      string str8 = Module1.SERT("峌峂", 507403490);
+      string phoneInitial = BaseConfig<CT>.Current.PhoneInitial;
+      string str9 = str7 + str8 + phoneInitial;
+      initialFilterPhoneInfo.Text = str9;
+    }
+
+    protected override void Dispose(bool disposing)
+    {
+      if (disposing && this.components != null)
+        this.components.Dispose();
+      base.Dispose(disposing);
+    }
+}
+}
