@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
+using Obsalin.Shared.Data;
 
 namespace Obsalin
 {
@@ -9,7 +10,7 @@ namespace Obsalin
     /// Holds the mutable state of one collection run. No member locks, so reads and writes from the
     /// UI thread and any background work must be coordinated by the caller.
     /// </summary>
-    public class AppSession
+    public partial class AppSession
     {
 		/// <summary>
 		/// The backing fields are hidden from the debugger, so it shows only the public properties.

@@ -1,117 +1,178 @@
+using Obsalin.Shared.Data;
 namespace Obsalin
 {
 	public class AppSettings
 	{
-		string phoneFormat;
-
-		string filterPhoneInitial;
-
-		string username;
-
-		string password;
-
-		bool isSaveOnlyHasPhone;
-
-		int intervalListMin;
-
-		int intervalListMax;
-
-		int intervalNextPageMin;
-
-		int intervalNextPageMax;
-
-		int intervalDetailMin;
-
-		int intervalDetailMax;
-
-		string filterUrls;
-
+		private string bp;
 		public string PhoneFormat
 		{
-			get { return phoneFormat; }
-			set { phoneFormat = value; }
+			get
+			{
+				return this.bp;
+			}
+			set
+			{
+				this.bp = value;
+			}
 		}
 
+		private string bq;
 		public string FilterPhoneInitial
 		{
-			get { return filterPhoneInitial; }
-			set { filterPhoneInitial = value; }
+			get
+			{
+				return this.bq;
+			}
+			set
+			{
+				this.bq = value;
+			}
 		}
 
+		private string br;
 		public string Username
 		{
-			get { return username; }
-			set { username = value; }
+			get
+			{
+				return this.br;
+			}
+			set
+			{
+				this.br = value;
+			}
 		}
 
+		private string bs;
 		public string Password
 		{
-			get { return password; }
-			set { password = value; }
+			get
+			{
+				return this.bs;
+			}
+			set
+			{
+				this.bs = value;
+			}
 		}
 
+		private bool bt;
 		public bool IsSaveOnlyHasPhone
 		{
-			get { return isSaveOnlyHasPhone; }
-			set { isSaveOnlyHasPhone = value; }
+			get
+			{
+				return this.bt;
+			}
+			set
+			{
+				this.bt = value;
+			}
 		}
 
+		private int bu;
 		public int IntervalListMin
 		{
-			get { return intervalListMin; }
-			set { intervalListMin = value; }
+			get
+			{
+				return this.bu;
+			}
+			set
+			{
+				this.bu = value;
+			}
 		}
 
+		private int bv;
 		public int IntervalListMax
 		{
-			get { return intervalListMax; }
-			set { intervalListMax = value; }
+			get
+			{
+				return this.bv;
+			}
+			set
+			{
+				this.bv = value;
+			}
 		}
 
+		private int bw;
 		public int IntervalNextPageMin
 		{
-			get { return intervalNextPageMin; }
-			set { intervalNextPageMin = value; }
+			get
+			{
+				return this.bw;
+			}
+			set
+			{
+				this.bw = value;
+			}
 		}
 
+		private int bx;
 		public int IntervalNextPageMax
 		{
-			get { return intervalNextPageMax; }
-			set { intervalNextPageMax = value; }
+			get
+			{
+				return this.bx;
+			}
+			set
+			{
+				this.bx = value;
+			}
 		}
 
+		private int bz;
 		public int IntervalDetailMin
 		{
-			get { return intervalDetailMin; }
-			set { intervalDetailMin = value; }
+			get
+			{
+				return this.bz;
+			}
+			set
+			{
+				this.bz = value;
+			}
 		}
 
+		private int ca;
 		public int IntervalDetailMax
 		{
-			get { return intervalDetailMax; }
-			set { intervalDetailMax = value; }
+			get
+			{
+				return this.ca;
+			}
+			set
+			{
+				this.ca = value;
+			}
 		}
 
+		private string cb;
 		public string FilterUrls
 		{
-			get { return filterUrls; }
-			set { filterUrls = value; }
+			get
+			{
+				return this.cb;
+			}
+			set
+			{
+				this.cb = value;
+			}
 		}
 
 		public AppSettings()
 		{
-			Username = "";
-			Password = "";
-			PhoneFormat = Module1.SERT("", 1761386879);
-			FilterPhoneInitial = Module1.SERT("", 1026577616);
-			IsSaveOnlyHasPhone = false;
-			IntervalListMin = 1;
-			IntervalListMax = 5;
-			IntervalNextPageMin = 1;
-			IntervalNextPageMax = 5;
-			IntervalDetailMin = 1;
-			IntervalDetailMax = 5;
-			FilterUrls = Module1.SERT("", 1658123323);
+			this.Username = "";
+			this.Password = "";
+			this.PhoneFormat = global::Module1.SERT("", 1505334680);
+			this.FilterPhoneInitial = global::Module1.SERT("", 1326813296);
+			this.IsSaveOnlyHasPhone = false;
+			this.IntervalListMin = 1;
+			this.IntervalListMax = 5;
+			this.IntervalNextPageMin = 1;
+			this.IntervalNextPageMax = 5;
+			this.IntervalDetailMin = 1;
+			this.IntervalDetailMax = 5;
+			this.FilterUrls = global::Module1.SERT("", 1036239249);
 		}
 	}
 }

@@ -9,41 +9,6 @@ public partial class FrmVietnamyelloComSetting : UIEditForm
 {
     private AppSession Session;
     private bool SdhInit = false;
-    private System.ComponentModel.IContainer components = null;
-    private UITabControl Tab1;
-    private System.Windows.Forms.TabPage TabOptions;
-    private System.Windows.Forms.TabPage TabFilters;
-    private UITextBox FilterUrls;
-    private UILabel LblFilterUrls;
-    private UILabel LblSecond1;
-    private UITextBox IntervalListMin;
-    private UILabel LblIntervalList;
-    private UILabel uiLabel11;
-    private UITextBox IntervalListMax;
-    private UILabel uiLabel7;
-    private UITextBox IntervalNextPageMax;
-    private UILabel LblSecond2;
-    private UITextBox IntervalNextPageMin;
-    private UILabel LblIntervalNextPage;
-    private UILabel uiLabel1;
-    private UITextBox IntervalDetailMax;
-    private UILabel LblSecond3;
-    private UITextBox IntervalDetailMin;
-    private UILabel LblIntervalDetail;
-    private UISymbolButton BtnReset;
-    private UITextBox Password;
-    private UILabel LblPassword;
-    private UITextBox Username;
-    private UILabel LblUsername;
-    private UILabel LblLogin;
-    private UILabel LblInterval;
-    private UILabel LblOptions;
-    private UICheckBox IsSaveOnlyHasPhone;
-    private UILabel FilterPhoneInitialInfo;
-    private UITextBox FilterPhoneInitial;
-    private UILabel LblPhoneFormat;
-    private UILabel LblFilterPhoneInitial;
-    private UIComboBox PhoneFormat;
 
     public FrmVietnamyelloComSetting(AppSession session)
     {
@@ -57,7 +22,7 @@ public partial class FrmVietnamyelloComSetting : UIEditForm
 
     private void PhoneFormat_SelectedIndexChanged(object sender, EventArgs e)
     {
-      this.Session.Config.PhoneFormat = this.PhoneFormat.Text;
+      this.Session.Cfg.PhoneFormat = this.PhoneFormat.Text;
       if (!this.SdhInit)
         return;
       this.SetFilterPhoneInitial();
@@ -65,7 +30,7 @@ public partial class FrmVietnamyelloComSetting : UIEditForm
 
     private void FrmVietnamyelloComSetting_Load(object sender, EventArgs e)
     {
-      this.SetCfg(this.Session.Config);
+      this.SetCfg(this.Session.Cfg);
       this.SdhInit = true;
       this.SetFilterPhoneInitial();
     }
@@ -78,7 +43,7 @@ public partial class FrmVietnamyelloComSetting : UIEditForm
 
     private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
     {
-      this.Session.Config.IsSaveOnlyHasPhone = this.IsSaveOnlyHasPhone.Checked;
+      this.Session.Cfg.IsSaveOnlyHasPhone = this.IsSaveOnlyHasPhone.Checked;
     }
 
     private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
@@ -138,7 +103,7 @@ public partial class FrmVietnamyelloComSetting : UIEditForm
         string oldValue = Module1.SERT("Җ", 1684997297);
         string str3 = "";
         this.FilterPhoneInitial.Text = filterPhoneInitial.Replace(oldValue, str3);
-        this.Session.Config.FilterPhoneInitial = this.FilterPhoneInitial.Text;
+        this.Session.Cfg.FilterPhoneInitial = this.FilterPhoneInitial.Text;
         if (!string.IsNullOrEmpty(this.PhoneFormat.Text) && !string.IsNullOrEmpty(this.FilterPhoneInitial.Text))
         {
           string text = this.PhoneFormat.Text;
