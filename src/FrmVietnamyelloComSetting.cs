@@ -71,6 +71,21 @@ public partial class FrmVietnamyelloComSetting : UIEditForm
       this.FilterUrls.Text = cfg.FilterUrls;
     }
 
+    protected override bool CheckData()
+    {
+      AppSettings cfg = this.Session.Cfg;
+      cfg.Username = this.Username.Text;
+      cfg.Password = this.Password.Text.EncryptRSA(Module1.SERT("\u06FE\u06ED\u06ED\u06FF\u06FE", 470153390));
+      cfg.IntervalListMin = this.IntervalListMin.IntValue;
+      cfg.IntervalListMax = this.IntervalListMax.IntValue;
+      cfg.IntervalNextPageMin = this.IntervalNextPageMin.IntValue;
+      cfg.IntervalNextPageMax = this.IntervalNextPageMax.IntValue;
+      cfg.IntervalDetailMin = this.IntervalDetailMin.IntValue;
+      cfg.IntervalDetailMax = this.IntervalDetailMax.IntValue;
+      cfg.FilterUrls = this.FilterUrls.Text;
+      return true;
+    }
+
     public void TranslateForm()
     {
       CT current = BaseConfig<CT>.Current;

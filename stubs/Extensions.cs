@@ -11,6 +11,15 @@ public static class Extensions
         return @this.Split(new[] { separator }, option);
     }
 
+    // Encrypts text to base64 with the RSA key kept in the key container named by key.
+    public static string EncryptRSA(this string @this, string key)
+    {
+        using (var rsa = new RSACryptoServiceProvider(new CspParameters { KeyContainerName = key }))
+        {
+            return Convert.ToBase64String(rsa.Encrypt(Encoding.UTF8.GetBytes(@this), true));
+        }
+    }
+
     // Decrypts base64 text with the RSA key kept in the key container named by key.
     public static string DecryptRSA(this string @this, string key)
     {

@@ -24,13 +24,23 @@ namespace Sunny.UI
         public UIEditForm()
         {
             StartPosition = FormStartPosition.CenterParent;
-            button_Left.Click += (s, e) => DialogResult = DialogResult.OK;
+            button_Left.Click += (s, e) =>
+            {
+                if (CheckData())
+                    DialogResult = DialogResult.OK;
+            };
             AcceptButton = button_Left;
             CancelButton = button_Right;
             Controls.AddRange(new Control[] { titlePanel, button_Left, button_Right });
         }
 
         public Rectangle ZoomScaleRect { get; set; }
+
+        // Asked when OK is pressed; the dialog closes only when it answers true.
+        protected virtual bool CheckData()
+        {
+            return true;
+        }
     }
 
     public class UITabControl : TabControl

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Security.Cryptography;
-using System.Text;
 using System.Windows.Forms;
 using Obsalin;
 using Obsalin.Shared.Data;
@@ -17,12 +15,6 @@ public class AppTests
     static AppSession NewSession() => new AppSession("vietnamyello.com", "Vietnamyello.com", new AppSettings());
 
     static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
-
-    static string Encrypt(string text)
-    {
-        using (var rsa = new RSACryptoServiceProvider(new CspParameters { KeyContainerName = PasswordKey }))
-            return Convert.ToBase64String(rsa.Encrypt(Encoding.UTF8.GetBytes(text), true));
-    }
 
     // Runs the site window as Program does; onDialog gets the Options dialog it opens, then the
     // window closes once the dialog is gone.
@@ -108,7 +100,7 @@ public class AppTests
         var session = NewSession();
         var cfg = session.Cfg;
         cfg.Username = "an@example.vn";
-        cfg.Password = Encrypt("mật khẩu");
+        cfg.Password = "mật khẩu".EncryptRSA(PasswordKey);
         cfg.PhoneFormat = "Mỹ🇺🇸: ＋1XXXXXXXXXX";
         cfg.FilterPhoneInitial = "09";
         cfg.IsSaveOnlyHasPhone = true;
@@ -130,6 +122,39 @@ public class AppTests
             Assert.Equal(texts.Seconds, Find<UILabel>(dialog, "LblSecond3").Text);
             Assert.Equal(texts.ResetDefault, Find<UISymbolButton>(dialog, "BtnReset").Text);
         }
+    }
+
+    [Fact]
+    public void OkKeepsWhatTheDialogShowsAndCancelLeavesIt()
+    {
+        var session = NewSession();
+        RunWindow(new FrmVietnamyelloCom(session), dialog =>
+        {
+            Find<UITextBox>(dialog, "Username").Text = "an@example.vn";
+            Find<UITextBox>(dialog, "Password").Text = "mật khẩu";
+            Find<UITextBox>(dialog, "IntervalNextPageMax").Text = "12";
+            Find<UITextBox>(dialog, "FilterUrls").Text = "https://vietnamyello.com/blocked";
+            ((Button)dialog.AcceptButton).PerformClick();
+        });
+
+        Assert.Equal("an@example.vn", session.Cfg.Username);
+        Assert.Equal(12, session.Cfg.IntervalNextPageMax);
+        Assert.Equal("https://vietnamyello.com/blocked", session.Cfg.FilterUrls);
+        Assert.NotEqual("mật khẩu", session.Cfg.Password);
+        string password = null, interval = null;
+        RunWindow(new FrmVietnamyelloCom(session), dialog =>
+        {
+            password = Find<UITextBox>(dialog, "Password").Text;
+            interval = Find<UITextBox>(dialog, "IntervalNextPageMax").Text;
+            Find<UITextBox>(dialog, "Username").Text = "other@example.vn";
+            Find<UITextBox>(dialog, "IntervalNextPageMax").Text = "99";
+            ((Button)dialog.CancelButton).PerformClick();
+        });
+
+        Assert.Equal("mật khẩu", password);
+        Assert.Equal("12", interval);
+        Assert.Equal("an@example.vn", session.Cfg.Username);
+        Assert.Equal(12, session.Cfg.IntervalNextPageMax);
     }
 
     [Fact]
@@ -170,7 +195,7 @@ public class AppTests
     {
         var session = NewSession();
         session.Cfg.Username = "an@example.vn";
-        session.Cfg.Password = Encrypt("secret");
+        session.Cfg.Password = "secret".EncryptRSA(PasswordKey);
         session.Cfg.PhoneFormat = "Mỹ🇺🇸: ＋1XXXXXXXXXX";
         session.Cfg.IsSaveOnlyHasPhone = true;
         session.Cfg.IntervalListMax = 30;
