@@ -19,6 +19,10 @@ namespace Obsalin
 			}
 		}
 	}
+	/*
+	 * Holds one seller profile as plain settable properties with no logic. It links to an array of
+	 * image records and to a single showroom address object, each of which is set separately.
+	 */
 	public class VietnamyelloComUserData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -174,6 +178,9 @@ namespace Obsalin
 			}
 		}
 
+		/// <summary>
+		/// Typed only as object, so callers must inspect or cast whatever is stored here.
+		/// </summary>
 		public object locations
 		{
 			get
@@ -244,6 +251,10 @@ namespace Obsalin
 			{
 				this.cr = value;
 			}
+		}
+
+		public VietnamyelloComUserData()
+		{
 		}
 	}
 }
