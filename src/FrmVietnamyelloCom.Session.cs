@@ -16,11 +16,11 @@ namespace Obsalin
             Shown += (s, e) =>
             {
                 RunStepsAsync();
-                LogErrorAsync();
+                ShowStatusAsync();
             };
         }
 
-        private void InvokeContext()
+        private void ShowStatus()
         {
             LblStatus.Text = string.Format("{0} | Page {1} | Insert {2} | Update {3} | Ignored {4} | {5:yyyy-MM-dd HH:mm:ss}",
                 Session.LastProcess, Session.Page, Session.JmlInsert, Session.JmlUpdate, Session.JmlIgnored, Session.LastUpdate.ToLocalTime());

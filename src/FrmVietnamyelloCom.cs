@@ -11,11 +11,11 @@ namespace Obsalin
 {
     public partial class FrmVietnamyelloCom : FrmWithCallBack
     {
-        private async void LogErrorAsync()
+        private async void ShowStatusAsync()
         {
             try
             {
-                Invoke(new Action(() => InvokeContext()));
+                Invoke(new Action(() => ShowStatus()));
             }
             catch (Exception ex)
             {

@@ -88,7 +88,7 @@ public partial class FrmVietnamyelloComSetting : UIEditForm
 
     public void TranslateForm()
     {
-      CT current = BaseConfig<CT>.Current;
+      TranslationSet current = BaseConfig<TranslationSet>.Current;
       this.Text = current.Options;
       this.TabOptions.Text = current.Options;
       this.TabFilters.Text = current.Filters;
@@ -142,7 +142,7 @@ public partial class FrmVietnamyelloComSetting : UIEditForm
       UILabel initialFilterPhoneInfo = this.FilterPhoneInitialInfo;
       string str7 = str1;
       string str8 = Module1.SERT("峌峂", 507403490);
-      string phoneInitial = BaseConfig<CT>.Current.PhoneInitial;
+      string phoneInitial = BaseConfig<TranslationSet>.Current.PhoneInitial;
       string str9 = str7 + str8 + phoneInitial;
       initialFilterPhoneInfo.Text = str9;
     }

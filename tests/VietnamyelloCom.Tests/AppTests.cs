@@ -106,7 +106,7 @@ public class AppTests
         cfg.IsSaveOnlyHasPhone = true;
         cfg.IntervalDetailMax = 9;
         cfg.FilterUrls = "https://vietnamyello.com/blocked";
-        var texts = CT.Current;
+        var texts = TranslationSet.Current;
 
         using (var dialog = OpenDialog(session))
         {
@@ -171,11 +171,11 @@ public class AppTests
             Assert.Equal("Việt Nam🇻🇳: 0XXXXXXXXX", session.Cfg.PhoneFormat);
             Assert.Equal("09\uDF1C03", prefixes.Text);
             Assert.Equal("09\uDF1C03", session.Cfg.FilterPhoneInitial);
-            Assert.Equal("09梅梅Ɖƅ03梅梅峌峂" + CT.Current.PhoneInitial, preview.Text);
+            Assert.Equal("09梅梅Ɖƅ03梅梅峌峂" + TranslationSet.Current.PhoneInitial, preview.Text);
 
             prefixes.Text = "";
             Assert.Equal("", session.Cfg.FilterPhoneInitial);
-            Assert.Equal("峌峂" + CT.Current.PhoneInitial, preview.Text);
+            Assert.Equal("峌峂" + TranslationSet.Current.PhoneInitial, preview.Text);
         }
     }
 

@@ -5,7 +5,7 @@ namespace Obsalin
     /// <summary>
     /// The texts the forms show; each starts as the text the designer gives its control.
     /// </summary>
-    public class CT : BaseConfig<CT>
+    public class TranslationSet : BaseConfig<TranslationSet>
     {
         public string Options { get; set; } = "Tùy chọn";
         public string Filters { get; set; } = "Lọc link được phép truy cập";
