@@ -16,7 +16,7 @@ public partial class FrmVietnamyelloComSetting : UIEditForm
       this.InitializeComponent();
       this.TabOptions.BackColor = this.BackColor;
       this.TabFilters.BackColor = this.BackColor;
-      App.TranslateForms.Add((object) this);
+      App.TranslateForms.Add(this);
       this.TranslateForm();
     }
 
@@ -110,28 +110,27 @@ public partial class FrmVietnamyelloComSetting : UIEditForm
 
     public void SetFilterPhoneInitial()
     {
-      string str1 = Module1.SERT("", 1298808493);
+      string preview = Module1.SERT("", 1298808493);
       string[] strArray1;
       try
       {
         string filterPhoneInitial = this.FilterPhoneInitial.Text;
-        string oldValue = Module1.SERT("Җ", 1684997297);
-        string str3 = "";
-        this.FilterPhoneInitial.Text = filterPhoneInitial.Replace(oldValue, str3);
+        string removedText = Module1.SERT("Җ", 1684997297);
+        this.FilterPhoneInitial.Text = filterPhoneInitial.Replace(removedText, "");
         this.Session.Cfg.FilterPhoneInitial = this.FilterPhoneInitial.Text;
         if (!string.IsNullOrEmpty(this.PhoneFormat.Text) && !string.IsNullOrEmpty(this.FilterPhoneInitial.Text))
         {
           string text = this.PhoneFormat.Text;
-          string str4 = Module1.SERT("們", 1255952441);
-          string str5 = Module1.SERT("\uE9BB", 188672402);
-          string prefix = StringHelper.GetBetween(text, str4, str5);
+          string prefixStart = Module1.SERT("們", 1255952441);
+          string prefixEnd = Module1.SERT("\uE9BB", 188672402);
+          string prefix = StringHelper.GetBetween(text, prefixStart, prefixEnd);
           if (!string.IsNullOrEmpty(this.FilterPhoneInitial.Text))
           {
             strArray1 = this.FilterPhoneInitial.Text.Split(Module1.SERT("\uDF1C", 504356647), StringSplitOptions.None);
             List<string> strList = new List<string>();
             foreach (string str6 in strArray1)
               strList.Add(prefix + str6 + Module1.SERT("梅梅", 1296460029));
-            str1 = string.Join(Module1.SERT("Ɖƅ", 1978597797), (IEnumerable<string>) strList);
+            preview = string.Join(Module1.SERT("Ɖƅ", 1978597797), strList);
           }
         }
       }
@@ -139,12 +138,8 @@ public partial class FrmVietnamyelloComSetting : UIEditForm
       {
         App.Debug(Module1.SERT("tBSaNKSBUwOHIBnINSNFK\u001D\u0007", 1738539047) + ex.Message, Module1.SERT("楿楈楈楕楈", 1316841786));
       }
-      UILabel initialFilterPhoneInfo = this.FilterPhoneInitialInfo;
-      string str7 = str1;
-      string str8 = Module1.SERT("峌峂", 507403490);
-      string phoneInitial = BaseConfig<TranslationSet>.Current.PhoneInitial;
-      string str9 = str7 + str8 + phoneInitial;
-      initialFilterPhoneInfo.Text = str9;
+      string labelSeparator = Module1.SERT("峌峂", 507403490);
+      this.FilterPhoneInitialInfo.Text = preview + labelSeparator + BaseConfig<TranslationSet>.Current.PhoneInitial;
     }
 
     protected override void Dispose(bool disposing)
